@@ -848,5 +848,764 @@ namespace OntologyEnrichment.DB
 			}
 		}
 	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.ClassRichness")]
+	public class ClassRichness : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _id;
+		
+		private int _ontologyId;
+		
+		private System.Nullable<double> _classRichness1;
+		
+		private System.Nullable<int> _numberOfClassesWithInstances;
+		
+		private System.Nullable<int> _numberOfClasses;
+		
+		private System.Nullable<System.DateTime> _evaluationDate;
+		
+		private int _userId;
+		
+		private EntityRef<Ontology> _Ontology;
+		
+		private EntityRef<User> _User;
+		
+    public ClassRichness()
+    {
+			this._Ontology = default(EntityRef<Ontology>);
+			this._User = default(EntityRef<User>);
+    }
+    
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_id", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int id
+		{
+			get
+			{
+				return this._id;
+			}
+			set
+			{
+				if ((this._id != value))
+				{
+					this.SendPropertyChanging();
+					this._id = value;
+					this.SendPropertyChanged("id");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ontologyId", DbType="Int NOT NULL")]
+		public int ontologyId
+		{
+			get
+			{
+				return this._ontologyId;
+			}
+			set
+			{
+				if ((this._ontologyId != value))
+				{
+					if (this._Ontology.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._ontologyId = value;
+					this.SendPropertyChanged("ontologyId");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="classRichness", Storage="_classRichness1", DbType="Float")]
+		public System.Nullable<double> classRichness1
+		{
+			get
+			{
+				return this._classRichness1;
+			}
+			set
+			{
+				if ((this._classRichness1 != value))
+				{
+					this.SendPropertyChanging();
+					this._classRichness1 = value;
+					this.SendPropertyChanged("classRichness1");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_numberOfClassesWithInstances", DbType="Int")]
+		public System.Nullable<int> numberOfClassesWithInstances
+		{
+			get
+			{
+				return this._numberOfClassesWithInstances;
+			}
+			set
+			{
+				if ((this._numberOfClassesWithInstances != value))
+				{
+					this.SendPropertyChanging();
+					this._numberOfClassesWithInstances = value;
+					this.SendPropertyChanged("numberOfClassesWithInstances");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_numberOfClasses", DbType="Int")]
+		public System.Nullable<int> numberOfClasses
+		{
+			get
+			{
+				return this._numberOfClasses;
+			}
+			set
+			{
+				if ((this._numberOfClasses != value))
+				{
+					this.SendPropertyChanging();
+					this._numberOfClasses = value;
+					this.SendPropertyChanged("numberOfClasses");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_evaluationDate", DbType="DateTime")]
+		public System.Nullable<System.DateTime> evaluationDate
+		{
+			get
+			{
+				return this._evaluationDate;
+			}
+			set
+			{
+				if ((this._evaluationDate != value))
+				{
+					this.SendPropertyChanging();
+					this._evaluationDate = value;
+					this.SendPropertyChanged("evaluationDate");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_userId", DbType="Int NOT NULL")]
+		public int userId
+		{
+			get
+			{
+				return this._userId;
+			}
+			set
+			{
+				if ((this._userId != value))
+				{
+					if (this._User.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._userId = value;
+					this.SendPropertyChanged("userId");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Ontology_ClassRichness", Storage="_Ontology", ThisKey="ontologyId", OtherKey="id", IsForeignKey=true)]
+		public Ontology Ontology
+		{
+			get
+			{
+				return this._Ontology.Entity;
+			}
+			set
+			{
+				Ontology previousValue = this._Ontology.Entity;
+				if (((previousValue != value) 
+							|| (this._Ontology.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._Ontology.Entity = null;
+						previousValue.ClassRichnesses.Remove(this);
+					}
+					this._Ontology.Entity = value;
+					if ((value != null))
+					{
+						value.ClassRichnesses.Add(this);
+						this._ontologyId = value.id;
+					}
+					else
+					{
+						this._ontologyId = default(int);
+					}
+					this.SendPropertyChanged("Ontology");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="User_ClassRichness", Storage="_User", ThisKey="userId", OtherKey="id", IsForeignKey=true)]
+		public User User
+		{
+			get
+			{
+				return this._User.Entity;
+			}
+			set
+			{
+				User previousValue = this._User.Entity;
+				if (((previousValue != value) 
+							|| (this._User.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._User.Entity = null;
+						previousValue.ClassRichnesses.Remove(this);
+					}
+					this._User.Entity = value;
+					if ((value != null))
+					{
+						value.ClassRichnesses.Add(this);
+						this._userId = value.id;
+					}
+					else
+					{
+						this._userId = default(int);
+					}
+					this.SendPropertyChanged("User");
+				}
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.InheritanceRichness")]
+	public class InheritanceRichness : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _id;
+		
+		private int _ontologyId;
+		
+		private System.Nullable<double> _inheritanceRichness1;
+		
+		private System.Nullable<int> _numberOfSubclasses;
+		
+		private System.Nullable<int> _numberOfClasses;
+		
+		private System.Nullable<System.DateTime> _evaluationDate;
+		
+		private int _userId;
+		
+		private EntityRef<Ontology> _Ontology;
+		
+		private EntityRef<User> _User;
+		
+    public InheritanceRichness()
+    {
+			this._Ontology = default(EntityRef<Ontology>);
+			this._User = default(EntityRef<User>);
+    }
+    
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_id", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int id
+		{
+			get
+			{
+				return this._id;
+			}
+			set
+			{
+				if ((this._id != value))
+				{
+					this.SendPropertyChanging();
+					this._id = value;
+					this.SendPropertyChanged("id");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ontologyId", DbType="Int NOT NULL")]
+		public int ontologyId
+		{
+			get
+			{
+				return this._ontologyId;
+			}
+			set
+			{
+				if ((this._ontologyId != value))
+				{
+					if (this._Ontology.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._ontologyId = value;
+					this.SendPropertyChanged("ontologyId");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="inheritanceRichness", Storage="_inheritanceRichness1", DbType="Float")]
+		public System.Nullable<double> inheritanceRichness1
+		{
+			get
+			{
+				return this._inheritanceRichness1;
+			}
+			set
+			{
+				if ((this._inheritanceRichness1 != value))
+				{
+					this.SendPropertyChanging();
+					this._inheritanceRichness1 = value;
+					this.SendPropertyChanged("inheritanceRichness1");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_numberOfSubclasses", DbType="Int")]
+		public System.Nullable<int> numberOfSubclasses
+		{
+			get
+			{
+				return this._numberOfSubclasses;
+			}
+			set
+			{
+				if ((this._numberOfSubclasses != value))
+				{
+					this.SendPropertyChanging();
+					this._numberOfSubclasses = value;
+					this.SendPropertyChanged("numberOfSubclasses");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_numberOfClasses", DbType="Int")]
+		public System.Nullable<int> numberOfClasses
+		{
+			get
+			{
+				return this._numberOfClasses;
+			}
+			set
+			{
+				if ((this._numberOfClasses != value))
+				{
+					this.SendPropertyChanging();
+					this._numberOfClasses = value;
+					this.SendPropertyChanged("numberOfClasses");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_evaluationDate", DbType="DateTime")]
+		public System.Nullable<System.DateTime> evaluationDate
+		{
+			get
+			{
+				return this._evaluationDate;
+			}
+			set
+			{
+				if ((this._evaluationDate != value))
+				{
+					this.SendPropertyChanging();
+					this._evaluationDate = value;
+					this.SendPropertyChanged("evaluationDate");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_userId", DbType="Int NOT NULL")]
+		public int userId
+		{
+			get
+			{
+				return this._userId;
+			}
+			set
+			{
+				if ((this._userId != value))
+				{
+					if (this._User.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._userId = value;
+					this.SendPropertyChanged("userId");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Ontology_InheritanceRichness", Storage="_Ontology", ThisKey="ontologyId", OtherKey="id", IsForeignKey=true)]
+		public Ontology Ontology
+		{
+			get
+			{
+				return this._Ontology.Entity;
+			}
+			set
+			{
+				Ontology previousValue = this._Ontology.Entity;
+				if (((previousValue != value) 
+							|| (this._Ontology.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._Ontology.Entity = null;
+						previousValue.InheritanceRichnesses.Remove(this);
+					}
+					this._Ontology.Entity = value;
+					if ((value != null))
+					{
+						value.InheritanceRichnesses.Add(this);
+						this._ontologyId = value.id;
+					}
+					else
+					{
+						this._ontologyId = default(int);
+					}
+					this.SendPropertyChanged("Ontology");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="User_InheritanceRichness", Storage="_User", ThisKey="userId", OtherKey="id", IsForeignKey=true)]
+		public User User
+		{
+			get
+			{
+				return this._User.Entity;
+			}
+			set
+			{
+				User previousValue = this._User.Entity;
+				if (((previousValue != value) 
+							|| (this._User.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._User.Entity = null;
+						previousValue.InheritanceRichnesses.Remove(this);
+					}
+					this._User.Entity = value;
+					if ((value != null))
+					{
+						value.InheritanceRichnesses.Add(this);
+						this._userId = value.id;
+					}
+					else
+					{
+						this._userId = default(int);
+					}
+					this.SendPropertyChanged("User");
+				}
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.RelationshipRichness")]
+	public class RelationshipRichness : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _id;
+		
+		private int _ontologyId;
+		
+		private System.Nullable<double> _relationshipRichness1;
+		
+		private System.Nullable<int> _numberOfRelationships;
+		
+		private System.Nullable<int> _numberOfSubclasses;
+		
+		private System.Nullable<System.DateTime> _evaluationDate;
+		
+		private int _userId;
+		
+		private EntityRef<Ontology> _Ontology;
+		
+		private EntityRef<User> _User;
+		
+    public RelationshipRichness()
+    {
+			this._Ontology = default(EntityRef<Ontology>);
+			this._User = default(EntityRef<User>);
+    }
+    
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_id", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int id
+		{
+			get
+			{
+				return this._id;
+			}
+			set
+			{
+				if ((this._id != value))
+				{
+					this.SendPropertyChanging();
+					this._id = value;
+					this.SendPropertyChanged("id");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ontologyId", DbType="Int NOT NULL")]
+		public int ontologyId
+		{
+			get
+			{
+				return this._ontologyId;
+			}
+			set
+			{
+				if ((this._ontologyId != value))
+				{
+					if (this._Ontology.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._ontologyId = value;
+					this.SendPropertyChanged("ontologyId");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="relationshipRichness", Storage="_relationshipRichness1", DbType="Float")]
+		public System.Nullable<double> relationshipRichness1
+		{
+			get
+			{
+				return this._relationshipRichness1;
+			}
+			set
+			{
+				if ((this._relationshipRichness1 != value))
+				{
+					this.SendPropertyChanging();
+					this._relationshipRichness1 = value;
+					this.SendPropertyChanged("relationshipRichness1");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_numberOfRelationships", DbType="Int")]
+		public System.Nullable<int> numberOfRelationships
+		{
+			get
+			{
+				return this._numberOfRelationships;
+			}
+			set
+			{
+				if ((this._numberOfRelationships != value))
+				{
+					this.SendPropertyChanging();
+					this._numberOfRelationships = value;
+					this.SendPropertyChanged("numberOfRelationships");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_numberOfSubclasses", DbType="Int")]
+		public System.Nullable<int> numberOfSubclasses
+		{
+			get
+			{
+				return this._numberOfSubclasses;
+			}
+			set
+			{
+				if ((this._numberOfSubclasses != value))
+				{
+					this.SendPropertyChanging();
+					this._numberOfSubclasses = value;
+					this.SendPropertyChanged("numberOfSubclasses");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_evaluationDate", DbType="DateTime")]
+		public System.Nullable<System.DateTime> evaluationDate
+		{
+			get
+			{
+				return this._evaluationDate;
+			}
+			set
+			{
+				if ((this._evaluationDate != value))
+				{
+					this.SendPropertyChanging();
+					this._evaluationDate = value;
+					this.SendPropertyChanged("evaluationDate");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_userId", DbType="Int NOT NULL")]
+		public int userId
+		{
+			get
+			{
+				return this._userId;
+			}
+			set
+			{
+				if ((this._userId != value))
+				{
+					if (this._User.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._userId = value;
+					this.SendPropertyChanged("userId");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Ontology_RelationshipRichness", Storage="_Ontology", ThisKey="ontologyId", OtherKey="id", IsForeignKey=true)]
+		public Ontology Ontology
+		{
+			get
+			{
+				return this._Ontology.Entity;
+			}
+			set
+			{
+				Ontology previousValue = this._Ontology.Entity;
+				if (((previousValue != value) 
+							|| (this._Ontology.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._Ontology.Entity = null;
+						previousValue.RelationshipRichnesses.Remove(this);
+					}
+					this._Ontology.Entity = value;
+					if ((value != null))
+					{
+						value.RelationshipRichnesses.Add(this);
+						this._ontologyId = value.id;
+					}
+					else
+					{
+						this._ontologyId = default(int);
+					}
+					this.SendPropertyChanged("Ontology");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="User_RelationshipRichness", Storage="_User", ThisKey="userId", OtherKey="id", IsForeignKey=true)]
+		public User User
+		{
+			get
+			{
+				return this._User.Entity;
+			}
+			set
+			{
+				User previousValue = this._User.Entity;
+				if (((previousValue != value) 
+							|| (this._User.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._User.Entity = null;
+						previousValue.RelationshipRichnesses.Remove(this);
+					}
+					this._User.Entity = value;
+					if ((value != null))
+					{
+						value.RelationshipRichnesses.Add(this);
+						this._userId = value.id;
+					}
+					else
+					{
+						this._userId = default(int);
+					}
+					this.SendPropertyChanged("User");
+				}
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
 }
 #pragma warning restore 1591
